@@ -228,6 +228,7 @@ namespace SUSI_Power_Manager
 
             if (createNew == true)
             {
+                nScheme = -1;
                 labelSchemeSettings.Text = "Enter new scheme settings";
 
                 comboBoxPSACCPUSpeed.SelectedIndex = 1;   // default optimal CPU speed
@@ -463,6 +464,69 @@ namespace SUSI_Power_Manager
                 comboBoxPSDCLowerBrightnessLevel.Enabled = true;
                 comboBoxPSDCLowerBrightnessLevel.SelectedIndex = 5;
             }
+        }
+
+        /// <summary>
+        /// Store the scheme in the library, a new one or the edited one in place of the old one, and close this dialog
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private unsafe void buttonPSOK_Click(object sender, EventArgs e)
+        {
+            // see string description: 0-7 AC, 9-16 DC, 8, 17 and 18 unused
+            ComboBox[] settings = {
+                comboBoxPSACCPUSpeed, comboBoxPSACDisplayBrightness, comboBoxPSACIdleDisplayBrightness,
+                comboBoxPSACLowerBrightnessLevel, comboBoxPSACIdleDisplay, comboBoxPSACIdleDisk,
+                comboBoxPSACIdleSystemStandby, comboBoxPSACIdleSystemHibernation, null,
+                comboBoxPSDCCPUSpeed, comboBoxPSDCDisplayBrightness, comboBoxPSDCIdleDisplayBrightness,
+                comboBoxPSDCLowerBrightnessLevel, comboBoxPSDCIdleDisplay, comboBoxPSDCIdleDisk,
+                comboBoxPSDCIdleSystemStandby, comboBoxPSDCIdleSystemHibernation, null, null };
+            int[] sel = new int[settings.Length];
+            string name = textBoxPSSchemeName.Text;
+            string des = "";
+            uint id;
+            bool result;
+
+            for (int i = 0; i < settings.Length; i++)
+            {
+                sel[i] = (settings[i] == null) ? -1 : settings[i].SelectedIndex;
+                des += IndexToStringMap(sel[i]);
+            }
+
+            fixed (char* ptrName = name, ptrDes = des)
+            fixed (int* ptrSel = sel)
+            {
+                result = SusiNewPowerScheme(ptrName, name.Length * 2, ptrDes, des.Length * 2, ptrSel, ptrSel, &id);
+            }
+            if (false == result)
+            {
+                MessageBox.Show("SusiNewPowerScheme failed");
+                return;
+            }
+
+            if (nScheme == -1)
+            {
+                AddPowerScheme(id, name, des, Properties.Settings.Default.uiNumProfile);
+            }
+            else
+            {
+                // the library cannot change a scheme: the edited one replaces the old one
+                FormMain.PowerScheme[] psBuffer = (FormMain.psBuffer1 != null) ? FormMain.psBuffer1 : FormMain.psBuffer2;
+
+                if (false == FormMain.SusiDeletePowerSchemeByID(psBuffer[nScheme].ID))
+                {
+                    MessageBox.Show("SusiDeletePowerSchemeByID failed");
+                    return;
+                }
+                psBuffer[nScheme].ID = id;
+                psBuffer[nScheme].name = name;
+                psBuffer[nScheme].des = des;
+
+                cbPowerScheme.Items.RemoveAt(nScheme);
+                cbPowerScheme.Items.Insert(nScheme, name);
+                cbPowerScheme.SelectedIndex = nScheme;
+            }
+            this.Close();
         }
 
         /// <summary>

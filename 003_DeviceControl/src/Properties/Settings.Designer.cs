@@ -87,7 +87,7 @@ namespace SUSI_Power_Manager.Properties {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("After 3 minutes")]
+        [global::System.Configuration.DefaultSettingValueAttribute("After 5 minutes")]
         public string SZ_IDLE_5_MIN {
             get {
                 return ((string)(this["SZ_IDLE_5_MIN"]));

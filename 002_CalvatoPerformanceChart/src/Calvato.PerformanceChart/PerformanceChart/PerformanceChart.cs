@@ -149,9 +149,9 @@ namespace Calvato.Windows.Forms
             get { return timerMode; }
             set
             {
-                if (value == TimerMode.None)
+                if (value == TimerMode.Disabled)
                 {
-                    if (timerMode != TimerMode.None)
+                    if (timerMode != TimerMode.Disabled)
                     {
                         timerMode = value;
                         tmrRefresh.Stop();

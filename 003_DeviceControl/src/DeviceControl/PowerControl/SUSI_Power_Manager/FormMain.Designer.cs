@@ -821,7 +821,7 @@ namespace SUSI_Power_Manager
             this.performanceChart1.Size = new System.Drawing.Size(483, 131);
             this.performanceChart1.TabIndex = 3;
             this.performanceChart1.TimerInterval = 1000;
-            this.performanceChart1.TimerMode = Calvato.Windows.Forms.TimerMode.INTERNAL;
+            this.performanceChart1.TimerMode = Calvato.Windows.Forms.TimerMode.Simple;
             // 
             // panel2
             // 

@@ -354,7 +354,7 @@ namespace SUSI_Power_Manager
             uiCPUSpeedMax = mhz;
 
             timerChart.Enabled = true;
-            performanceChart1.TimerMode = Calvato.Windows.Forms.TimerMode.INTERNAL;
+            performanceChart1.TimerMode = Calvato.Windows.Forms.TimerMode.Simple;
 
             comboBoxSchedulerEvent.SelectedIndex = SEL_SYSTEM_LOCKUP;
             labelSchedulerEvent.Text = "No action";
@@ -1027,7 +1027,7 @@ namespace SUSI_Power_Manager
             else
             {
                 labelCPULoad.Text = load.ToString() + " %";
-                if (performanceChart1.TimerMode == Calvato.Windows.Forms.TimerMode.DISABLED)
+                if (performanceChart1.TimerMode == Calvato.Windows.Forms.TimerMode.Disabled)
                 {
                     performanceChart1.Series[0].AddValue(load);
                     performanceChart1.Series[1].AddValue(uiCPUSpeedRatio);

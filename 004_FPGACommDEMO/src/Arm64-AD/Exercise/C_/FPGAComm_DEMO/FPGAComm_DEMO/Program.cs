@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using SUSI_Power_Manager;
 
 namespace SusiFPGADemo
 {
