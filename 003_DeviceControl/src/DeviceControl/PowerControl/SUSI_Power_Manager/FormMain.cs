@@ -154,6 +154,7 @@ namespace SUSI_Power_Manager
         private Int32       nSecCounter;
         private UInt64      ui64ShutdownLeft;
         private bool        isTHTLSupport;
+        private bool        isExiting;
 
 
         public FormMain()
@@ -772,6 +773,10 @@ namespace SUSI_Power_Manager
             PowerScheme[] psBufferTemp;
 
             Int32 sel = comboBoxSchemeName.SelectedIndex;
+            if (sel == -1)
+            {
+                return;
+            }
 
             if (psBuffer1 != null)
             {
@@ -1170,7 +1175,12 @@ namespace SUSI_Power_Manager
         }
         protected override void OnClosing(CancelEventArgs e)
         {
-            Application.Exit();
+            // Mono's Application.Exit closes this form again: exit once
+            if (false == isExiting)
+            {
+                isExiting = true;
+                Application.Exit();
+            }
             base.OnClosing(e);
         }
 
