@@ -97,13 +97,13 @@ namespace Calvato.Windows.Forms
                 {
                     decimal removedValue = values[QueueCapacity - 1];
 
+                    values.RemoveAt(QueueCapacity - 1);
+
                     if (max == removedValue)
                         max = GetMaximumValue();
 
                     if (min == removedValue)
                         min = GetMinimumValue();
-
-                    values.RemoveAt(QueueCapacity - 1);
                 }
 
                 values.Insert(0, value);

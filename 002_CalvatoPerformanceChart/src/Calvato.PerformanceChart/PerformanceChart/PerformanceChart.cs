@@ -153,9 +153,9 @@ namespace Calvato.Windows.Forms
                 {
                     if (timerMode != TimerMode.Disabled)
                     {
-                        timerMode = value;
                         tmrRefresh.Stop();
                         ChartAppendFromQueue();
+                        timerMode = value;
                     }
                 }
                 else
@@ -505,6 +505,7 @@ namespace Calvato.Windows.Forms
                         break;
                     case Collections.ListModification.ItemAdded:
                         waitingValues.Add(((Collections.ListRangeEventArgs)e).StartIndex, new Queue<decimal>());
+                        series[((Collections.ListRangeEventArgs)e).StartIndex].PropertyChanged += new PropertyChangedEventHandler(perfChart_PropertyChanged);
                         break;
                     case Collections.ListModification.ItemsRemovedFromMiddle:
                     case Collections.ListModification.ItemsRemovedFromStart:
