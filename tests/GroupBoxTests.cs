@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Advantech.Windows.Forms;
 using Xunit;
 using GroupBox = Advantech.Windows.Forms.GroupBox;
 using BorderStyle = Advantech.Windows.Forms.BorderStyle;

@@ -176,7 +176,7 @@ public class PerformanceChartTests
         chart.Series.Add(new Serie());
 
         Assert.Equal(new decimal[] { 0, 0, 0 }, Values(chart.Series[1]));
-        chart.AddValueToQueue(1, 9);
+        chart.AddValueToQueue(1, 9);  // the added serie has its queue
     }
 
     [Fact]
