@@ -502,6 +502,8 @@ namespace Calvato.Windows.Forms
                 {
                     case Collections.ListModification.ItemRemoved:
                         waitingValues.Clear();
+                        for (int i = 0; i < series.Count; i++)
+                            waitingValues.Add(i, new Queue<decimal>());
                         break;
                     case Collections.ListModification.ItemAdded:
                         waitingValues.Add(((Collections.ListRangeEventArgs)e).StartIndex, new Queue<decimal>());
