@@ -4,8 +4,8 @@
 #include <stdint.h>
 
 #define ERROR_INVALID_PARAMETER 87
-/* every duty bit FormMain maps: 50.0, 87.5, 75.0, 62.5, 37.5, 25.0, 12.5 % (0x10 is none) */
-#define DUTY_SUPPORT 0xEF
+/* a platform that supports only some duties: 50.0, 75.0 and 25.0 % */
+#define DUTY_SUPPORT 0x45
 
 static uint8_t throttling;
 static int lastError;

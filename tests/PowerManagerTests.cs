@@ -214,18 +214,18 @@ public class PowerManagerTests : IDisposable
     {
         Open();
         ComboBox duties = Ui.Find<ComboBox>(main, "comboBoxPowerEventTHTL");
-        Assert.Equal(new[] { "None", "50.0 %", "87.5 %", "75.0 %", "62.5 %", "37.5 %", "25.0 %", "12.5 %" },
-            duties.Items.Cast<string>());
+        // the platform supports only some duties: the list holds those, and an entry applies its own duty
+        Assert.Equal(new[] { "None", "50.0 %", "75.0 %", "25.0 %" }, duties.Items.Cast<string>());
         Ui.Find<TabControl>(main, "tabControl1").SelectedIndex = 2;
         try
         {
-            duties.SelectedIndex = 3;
+            duties.SelectedItem = "25.0 %";
             Ui.Click(main, "buttonApply");
 
-            Assert.True(Ui.Wait(() => Ui.Text(main, "labelCurrentTHTL") == "75.0 %", 3));
+            Assert.True(Ui.Wait(() => Ui.Text(main, "labelCurrentTHTL") == "25.0 %", 3));
             int max = int.Parse(Ui.Text(main, "labelCPUMaxSpeed").Replace(" MHz", ""));
-            Assert.True(Ui.Wait(() => Ui.Text(main, "labelCPUCurrentSpeed") == (max / 4) + " MHz", 3));
-            Assert.Equal("25 %", Ui.Text(main, "labelCPUSpeedRatio"));
+            Assert.True(Ui.Wait(() => Ui.Text(main, "labelCPUCurrentSpeed") == (max * 3 / 4) + " MHz", 3));
+            Assert.Equal("75 %", Ui.Text(main, "labelCPUSpeedRatio"));
         }
         finally
         {

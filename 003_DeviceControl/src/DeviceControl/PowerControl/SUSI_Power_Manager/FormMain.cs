@@ -614,7 +614,8 @@ namespace SUSI_Power_Manager
             else if (this.tabControl1.Controls.IndexOf(this.tabControl1.SelectedTab) == TABPAGE_POWEREVENT)
             {
                 Byte flag = BIT_DTY_NONE;
-                int selTHTLDuty = this.comboBoxPowerEventTHTL.SelectedIndex;
+                // the list holds only the supported duties: map the entry by its text
+                int selTHTLDuty = Array.IndexOf(OptionString.szArrayTHTLDuty, this.comboBoxPowerEventTHTL.SelectedItem);
                 switch (selTHTLDuty)
                 {
                     case 0:
