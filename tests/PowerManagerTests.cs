@@ -155,6 +155,14 @@ public class PowerManagerTests : IDisposable
         Assert.Equal("After 10 minutes", Ui.Text(main, "labelDCIdleSystemHibernation"));
         Assert.False(LibraryHolds(oldID));
         Assert.True(LibraryHolds(SchemeID(2)));
+
+        // a dialog opened again is set up for what is asked now, not for the edit before
+        Ui.Modal(() => Ui.Click(main, "buttonSchemeNew"), dialog =>
+        {
+            Assert.Equal("Enter new scheme settings", Ui.Text(dialog, "labelSchemeSettings"));
+            Assert.Equal("", Ui.Text(dialog, "textBoxPSSchemeName"));
+            Ui.Click(dialog, "buttonPSCancel");
+        });
     }
 
     [Fact]
