@@ -112,7 +112,7 @@ namespace Advantech.Windows.Forms
 				{
 					brush.Color=System.Drawing.SystemColors.InactiveBorder;
 				}
-				e.Graphics.DrawString(this.Text,Font,brush,(float)(iLeftSpace+iTextSpace),(float)(0));
+				e.Graphics.DrawString(this.Text,Font,brush,iLeftSpace+iTextSpace,0);
 
 			}
 			try
