@@ -164,12 +164,12 @@ namespace Calvato.Windows.Forms {
                 return false;
             }
 
-            PerformanceChartPen badge = obj as PerformanceChartPen;
+            PerformanceChartPen other = obj as PerformanceChartPen;
 
             return
-                Color.Equals(badge.Color)
-                && DashStyle.Equals(badge.DashStyle)
-                && Width.Equals(badge.Width);
+                Color.Equals(other.Color)
+                && DashStyle.Equals(other.DashStyle)
+                && Width.Equals(other.Width);
         }
 
         /// <inheritdoc/>

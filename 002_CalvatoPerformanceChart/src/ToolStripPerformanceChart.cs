@@ -112,8 +112,7 @@ namespace Calvato.Windows.Forms
 			
 			if (preferredSize.Width < DefaultSize.Width)
 			{
-				Size defaultSize = DefaultSize;
-				preferredSize.Width = defaultSize.Width;
+				preferredSize.Width = DefaultSize.Width;
 			}
 
 			if (preferredSize.Height < DefaultSize.Height)
