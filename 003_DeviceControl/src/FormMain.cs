@@ -1012,9 +1012,9 @@ namespace SUSI_Power_Manager
             }
             else
             {
-                mhz = (UInt32)((double)mhz * factor);
+                mhz = (UInt32)(mhz * factor);
                 Gaussian(&mhz);
-                uiCPUSpeedRatio = (UInt32)((double)100 * (float)mhz / (float)uiCPUSpeedMax);
+                uiCPUSpeedRatio = (UInt32)(100.0 * mhz / uiCPUSpeedMax);
 
                 if (uiCPUSpeedRatio <= 100 &&
                     uiCPUSpeedRatio >= 0)
@@ -1149,22 +1149,22 @@ namespace SUSI_Power_Manager
 
             switch ( this.comboBoxSchedulerEvent.SelectedIndex )
             {
-                case 0:
+                case SEL_SYSTEM_LOCKUP:
                     WindowsController.ExitWindows(RestartOptions.Lockup, false);
                     break;
-                case 1:
+                case SEL_SYSTEM_LOGOFF:
                     WindowsController.ExitWindows(RestartOptions.LogOff, false);
                     break;
-                case 2:
+                case SEL_SYSTEM_RESTART:
                     WindowsController.ExitWindows(RestartOptions.Reboot, false);
                     break;
-                case 3:
+                case SEL_SYSTEM_STANDBY:
                     WindowsController.ExitWindows(RestartOptions.Suspend, false);
                     break;
-                case 4:
+                case SEL_SYSTEM_HIBERNATION:
                     WindowsController.ExitWindows(RestartOptions.Hibernate, false);
                     break;
-                case 5:
+                case SEL_SYSTEM_SWITCHOFF:
                     WindowsController.ExitWindows(RestartOptions.ShutDown, false);
                     break;
                 case 6:
