@@ -165,6 +165,10 @@ public class PerformanceChartTests
         Assert.Equal(7m, serie[0]);
         Assert.Equal(7m, serie.MaximumValue);
         Assert.Equal(5m, serie.MinimumValue);
+
+        serie.Clear();
+        Add(serie, -3, -2);
+        Assert.Equal(-2m, serie.MaximumValue);
     }
 
     [Fact]
@@ -177,6 +181,8 @@ public class PerformanceChartTests
 
         Assert.Equal(new decimal[] { 0, 0, 0 }, Values(chart.Series[1]));
         chart.AddValueToQueue(1, 9);  // the added serie has its queue
+        chart.Series[1].AddValue(-1);
+        Assert.Equal(0m, chart.Series[1].MaximumValue);
     }
 
     [Fact]

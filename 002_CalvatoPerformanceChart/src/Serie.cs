@@ -15,7 +15,7 @@ namespace Calvato.Windows.Forms
         private SerieStyle serieStyle;
 
         private object syncRoot;
-        private decimal max;
+        private decimal max = decimal.MinValue;
         private decimal min = decimal.MinValue;
 
         #endregion Fields
@@ -36,17 +36,17 @@ namespace Calvato.Windows.Forms
 
         public decimal this[int index]
         {
-            get { return values[index]; }
+            get { lock (syncRoot) return values[index]; }
         }
 
         public int Count
         {
-            get { return values.Count; }
+            get { lock (syncRoot) return values.Count; }
         }
 
         public decimal MaximumValue
         {
-            get { return max; }
+            get { return (max == decimal.MinValue ? 0 : max); }
         }
 
         public decimal MinimumValue
@@ -118,7 +118,7 @@ namespace Calvato.Windows.Forms
             lock (syncRoot)
             {
                 values.Clear();
-                max = 0;
+                max = decimal.MinValue;
                 min = decimal.MinValue;
             }
         }
@@ -198,6 +198,9 @@ namespace Calvato.Windows.Forms
 
         private void UpdateMaxMin(decimal value)
         {
+            if (max == decimal.MinValue)
+                max = GetMaximumValue();
+
             if (max < value)
                 max = value;
 
