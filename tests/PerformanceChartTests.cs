@@ -246,6 +246,51 @@ public class PerformanceChartTests
             Assert.Equal(3, invalidated);
             chart.Series[0].SerieStyle.SerieLine.Color = Color.Blue;
             Assert.Equal(4, invalidated);
+
+            chart.ChartStyle.ResetVerticalGridPen();
+            Assert.Equal(5, invalidated);
+            chart.Series[0].SerieStyle.ResetSerieLine();
+            Assert.Equal(6, invalidated);
+            chart.Series[0].SerieStyle.SerieLine.Color = Color.Green;
+            Assert.Equal(7, invalidated);
+            chart.Series[0].SerieStyle.ResetAverageLine();
+            chart.Series[0].SerieStyle.AverageLine.Color = Color.Green;
+            Assert.Equal(9, invalidated);
         }
+    }
+
+    [Fact]
+    public void StylesKeepALetterCaseChangeAndReportItUnderItsName()
+    {
+        PerformanceChartStyle chartStyle = new PerformanceChartStyle();
+        SerieStyle serieStyle = new SerieStyle();
+        List<string> changed = new List<string>();
+        chartStyle.PropertyChanged += (s, e) => changed.Add(e.PropertyName);
+        serieStyle.PropertyChanged += (s, e) => changed.Add(e.PropertyName);
+
+        foreach (string text in new[] { "x", "X" })
+        {
+            chartStyle.FormatMaxMinValues = text;
+            serieStyle.FormatAverageValue = text;
+            serieStyle.FormatMaxMinValues = text;
+            serieStyle.Description = text;
+        }
+        serieStyle.DrawAverageLine = false;
+
+        Assert.Equal(new[] { "X", "X", "X", "X" }, new[] { chartStyle.FormatMaxMinValues,
+            serieStyle.FormatAverageValue, serieStyle.FormatMaxMinValues, serieStyle.Description });
+        string[] names = { "FormatMaxMinValues", "FormatAverageValue", "FormatMaxMinValues", "Description" };
+        Assert.Equal(names.Concat(names).Concat(new[] { "DrawAverageLine" }), changed);
+    }
+
+    [Fact]
+    public void PensOfTheSameColorDashStyleAndWidthAreOneKey()
+    {
+        HashSet<PerformanceChartPen> pens = new HashSet<PerformanceChartPen>
+        {
+            new PerformanceChartPen(Pens.Red), new PerformanceChartPen(Pens.Red)
+        };
+
+        Assert.Single(pens);
     }
 }

@@ -174,7 +174,7 @@ namespace Calvato.Windows.Forms {
 
         /// <inheritdoc/>
         public override int GetHashCode() {
-            return base.GetHashCode();
+            return Color.GetHashCode() ^ DashStyle.GetHashCode() ^ Width.GetHashCode();
         }
 
         /// <inheritdoc/>

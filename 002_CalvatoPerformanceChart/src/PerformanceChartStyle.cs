@@ -135,6 +135,7 @@ namespace Calvato.Windows.Forms
 		{
 			this.horizontalGridPen = new PerformanceChartPen(this.defaultHorizontalGridPen);
 			this.horizontalGridPen.PropertyChanged += new PropertyChangedEventHandler(chartPen_PropertyChanged);
+			OnPropertyChanged("HorizontalGridPen");
 		}
 
 
@@ -161,6 +162,7 @@ namespace Calvato.Windows.Forms
 		{
 			this.verticalGridPen = new PerformanceChartPen(this.defaultVerticalGridPen);
 			this.verticalGridPen.PropertyChanged += new PropertyChangedEventHandler(chartPen_PropertyChanged);
+			OnPropertyChanged("VerticalGridPen");
 		}
 
 		/// <summary>
@@ -206,9 +208,10 @@ namespace Calvato.Windows.Forms
 			get { return (this.fmtMaxMinValues == null ? string.Empty : this.fmtMaxMinValues); }
 			set
 			{
-				if (string.Compare(this.fmtMaxMinValues, value, true, CultureInfo.InvariantCulture) != 0)
+				if (string.Compare(this.fmtMaxMinValues, value, false, CultureInfo.InvariantCulture) != 0)
 				{
 					this.fmtMaxMinValues = value;
+					OnPropertyChanged("FormatMaxMinValues");
 				}
 			}
 		}

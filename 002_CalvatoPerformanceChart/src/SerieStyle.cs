@@ -67,6 +67,8 @@ namespace Calvato.Windows.Forms
         public void ResetAverageLine()
         {
             penAvgLine = new PerformanceChartPen(penDefaultAvgLine);
+            penAvgLine.PropertyChanged += new PropertyChangedEventHandler(chartPen_PropertyChanged);
+            OnPropertyChanged("AverageLine");
         }
 
         [Category("Appearance")]
@@ -78,7 +80,7 @@ namespace Calvato.Windows.Forms
             set
             {
                 if (string.Compare(description, value,
-                    true, System.Globalization.CultureInfo.InvariantCulture) != 0)
+                    false, System.Globalization.CultureInfo.InvariantCulture) != 0)
                 {
                     description = value;
                     OnPropertyChanged("Description");
@@ -96,7 +98,7 @@ namespace Calvato.Windows.Forms
                 if (drawAverageLine != value)
                 {
                     drawAverageLine = value;
-                    OnPropertyChanged("ShowAverageLine");
+                    OnPropertyChanged("DrawAverageLine");
                 }
             }
         }
@@ -126,9 +128,10 @@ namespace Calvato.Windows.Forms
             set
             {
                 if (string.Compare(fmtAverageValue, value,
-                    true, System.Globalization.CultureInfo.InvariantCulture) != 0)
+                    false, System.Globalization.CultureInfo.InvariantCulture) != 0)
                 {
                     fmtAverageValue = value;
+                    OnPropertyChanged("FormatAverageValue");
                 }
             }
         }
@@ -142,9 +145,10 @@ namespace Calvato.Windows.Forms
             set
             {
                 if (string.Compare(fmtMaxMinValues, value,
-                    true, System.Globalization.CultureInfo.InvariantCulture) != 0)
+                    false, System.Globalization.CultureInfo.InvariantCulture) != 0)
                 {
                     fmtMaxMinValues = value;
+                    OnPropertyChanged("FormatMaxMinValues");
                 }
             }
         }
@@ -169,6 +173,8 @@ namespace Calvato.Windows.Forms
         public void ResetSerieLine()
         {
             penSerieLine = new PerformanceChartPen(penDefaultSerieLine);
+            penSerieLine.PropertyChanged += new PropertyChangedEventHandler(chartPen_PropertyChanged);
+            OnPropertyChanged("SerieLine");
         }
 
         #endregion Properties
